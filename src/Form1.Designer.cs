@@ -1,6 +1,7 @@
 using Microsoft.VisualBasic;
 using Microsoft.VisualBasic.CompilerServices;
 using System;
+using System.Drawing;
 using System.Runtime.CompilerServices;
 using System.Windows.Forms;
 
@@ -8,6 +9,164 @@ namespace TnmtPro.exe
 {
     public partial class Form1 : System.Windows.Forms.Form
     {
+        private ToolStripMenuItem
+            _所属に括弧をつける,
+            _詳細の勝を丸で囲む,
+            _全て表示,
+            _勝者ラインを表示,
+            _得点を表示,
+            _詳細を表示,
+            _勝ち上りチーム表示,
+            _結果表示,
+            _コメントを表示,
+            _単語を表示,
+            _試合進行予定を表示,
+            _試合番号を表示,
+            _棄権者の字消,
+            _キ表示,
+            _棄権,
+            _ページ表示,
+            _余白枠を表示,
+            _ヘルプナビを表示,
+            _表示,
+            _線種プロパティ,
+            _優勝者表示,
+            _罫線削除,
+            _枠挿入,
+            _決勝戦挿入,
+            __決定戦_3,
+            __決定戦_5,
+            __決定戦_7,
+            __決定戦_12,
+            _決定戦挿入,
+            _枠削除,
+            _単語挿入,
+            _コメント挿入,
+            _現在時刻挿入,
+            _枠切取,
+            _枠貼付,
+            _枠コピー,
+            _枠サイズ,
+            _枠タイプ,
+            _枠ごとコピー,
+            _ページごとコピー,
+            _画像をクリップボードへ,
+            _画像の挿入,
+            _図貼付,
+            _縦線挿入,
+            _横線挿入,
+            _罫線挿入,
+            _コメント貼付,
+            _背景削除2,
+            __ベストを送る_1,
+            __ベストを送る_2,
+            __ベストを送る_4,
+            __ベストを送る_8;
+
+        private MenuStrip メニュー;
+        private ContextMenuStrip 右クリックメニュー;
+        private ToolStripMenuItem ベストを送る;
+        private Panel 表示域;
+        private PictureBox 用紙;
+        private Label ヘルプナビ;
+
+        private void InitializeComponent()
+        {
+            所属に括弧をつける = new ToolStripMenuItem("所属に括弧をつける");
+            詳細の勝を丸で囲む = new ToolStripMenuItem("詳細の勝を丸で囲む");
+            全て表示 = new ToolStripMenuItem("全て表示");
+            勝者ラインを表示 = new ToolStripMenuItem("勝者ラインを表示");
+            得点を表示 = new ToolStripMenuItem("得点を表示");
+            詳細を表示 = new ToolStripMenuItem("詳細を表示");
+            勝ち上りチーム表示 = new ToolStripMenuItem("勝ち上りチーム表示");
+            結果表示 = new ToolStripMenuItem("結果表示");
+            コメントを表示 = new ToolStripMenuItem("コメントを表示");
+            単語を表示 = new ToolStripMenuItem("単語を表示");
+            試合進行予定を表示 = new ToolStripMenuItem("試合進行予定を表示");
+            試合番号を表示 = new ToolStripMenuItem("試合番号を表示");
+            棄権者の字消 = new ToolStripMenuItem("棄権者の字消");
+            キ表示 = new ToolStripMenuItem("キ表示");
+            棄権 = new ToolStripMenuItem("棄権");
+            ページ表示 = new ToolStripMenuItem("ページ表示");
+            余白枠を表示 = new ToolStripMenuItem("余白枠を表示");
+            ヘルプナビを表示 = new ToolStripMenuItem("ヘルプナビを表示");
+            表示 = new ToolStripMenuItem("表示");
+            線種プロパティ = new ToolStripMenuItem("線種プロパティ");
+            優勝者表示 = new ToolStripMenuItem("優勝者表示");
+            罫線削除 = new ToolStripMenuItem("罫線削除");
+            枠挿入 = new ToolStripMenuItem("枠挿入");
+            決勝戦挿入 = new ToolStripMenuItem("決勝戦挿入");
+            _決定戦_3 = new ToolStripMenuItem("3位決定戦");
+            _決定戦_5 = new ToolStripMenuItem("5位決定戦");
+            _決定戦_7 = new ToolStripMenuItem("7位決定戦");
+            _決定戦_12 = new ToolStripMenuItem("12位決定戦");
+            決定戦挿入 = new ToolStripMenuItem("決定戦挿入");
+            枠削除 = new ToolStripMenuItem("枠削除");
+            単語挿入 = new ToolStripMenuItem("単語挿入");
+            コメント挿入 = new ToolStripMenuItem("コメント挿入");
+            現在時刻挿入 = new ToolStripMenuItem("現在時刻挿入");
+            枠切取 = new ToolStripMenuItem("枠切取");
+            枠貼付 = new ToolStripMenuItem("枠貼付");
+            枠コピー = new ToolStripMenuItem("枠コピー");
+            枠サイズ = new ToolStripMenuItem("枠サイズ");
+            枠タイプ = new ToolStripMenuItem("枠タイプ");
+            枠ごとコピー = new ToolStripMenuItem("枠ごとコピー");
+            ページごとコピー = new ToolStripMenuItem("ページごとコピー");
+            画像をクリップボードへ = new ToolStripMenuItem("画像をクリップボードへ");
+            画像の挿入 = new ToolStripMenuItem("画像の挿入");
+            図貼付 = new ToolStripMenuItem("図貼付");
+            縦線挿入 = new ToolStripMenuItem("縦線挿入");
+            横線挿入 = new ToolStripMenuItem("横線挿入");
+            罫線挿入 = new ToolStripMenuItem("罫線挿入");
+            コメント貼付 = new ToolStripMenuItem("コメント貼付");
+            背景削除2 = new ToolStripMenuItem("背景削除");
+            _ベストを送る_1 = new ToolStripMenuItem("ベスト1");
+            _ベストを送る_2 = new ToolStripMenuItem("ベスト2");
+            _ベストを送る_4 = new ToolStripMenuItem("ベスト4");
+            _ベストを送る_8 = new ToolStripMenuItem("ベスト8");
+            ベストを送る = new ToolStripMenuItem("ベストを送る");
+            結果表示.DropDownItems.AddRange(new ToolStripItem[] { 全て表示, 勝者ラインを表示, 得点を表示, 詳細を表示, 勝ち上りチーム表示, 詳細の勝を丸で囲む });
+            棄権.DropDownItems.AddRange(new ToolStripItem[] { 棄権者の字消, キ表示 });
+            表示.DropDownItems.AddRange(new ToolStripItem[] { 所属に括弧をつける, 結果表示, コメントを表示, 単語を表示, 試合進行予定を表示, 試合番号を表示, 棄権, ページ表示, 余白枠を表示, ヘルプナビを表示 });
+            決定戦挿入.DropDownItems.AddRange(new ToolStripItem[] { _決定戦_3, _決定戦_5, _決定戦_7, _決定戦_12 });
+            画像をクリップボードへ.DropDownItems.AddRange(new ToolStripItem[] { 枠ごとコピー, ページごとコピー });
+            罫線挿入.DropDownItems.AddRange(new ToolStripItem[] { 縦線挿入, 横線挿入 });
+            ベストを送る.DropDownItems.AddRange(new ToolStripItem[] { _ベストを送る_1, _ベストを送る_2, _ベストを送る_4, _ベストを送る_8 });
+            foreach (ToolStripMenuItem 項目 in new ToolStripMenuItem[] { 所属に括弧をつける, 全て表示, 勝者ラインを表示, 得点を表示, 詳細を表示, 勝ち上りチーム表示, 詳細の勝を丸で囲む, コメントを表示, 単語を表示, 試合進行予定を表示, 試合番号を表示, 棄権者の字消, キ表示, ページ表示, 余白枠を表示, ヘルプナビを表示, 優勝者表示 })
+            {
+                項目.CheckOnClick = true;
+            }
+
+            コメントを表示.Checked = true;
+            単語を表示.Checked = true;
+            foreach (ToolStripMenuItem 項目 in 決定戦挿入.DropDownItems)
+            {
+                項目.Click += 決定戦_Click;
+            }
+
+            foreach (ToolStripMenuItem 項目 in ベストを送る.DropDownItems)
+            {
+                項目.Click += ベストを送る_Click;
+            }
+
+            メニュー = new MenuStrip();
+            メニュー.Items.Add(表示);
+            右クリックメニュー = new ContextMenuStrip();
+            右クリックメニュー.Items.AddRange(new ToolStripItem[] { 線種プロパティ, 優勝者表示, 罫線削除, 枠挿入, 決勝戦挿入, 決定戦挿入, 枠削除, 単語挿入, コメント挿入, 現在時刻挿入, 枠切取, 枠貼付, 枠コピー, 枠サイズ, 枠タイプ, 画像をクリップボードへ, 画像の挿入, 図貼付, 罫線挿入, コメント貼付, 背景削除2, ベストを送る });
+            用紙 = new PictureBox { BackColor = Color.White, ContextMenuStrip = 右クリックメニュー };
+            用紙.Paint += 用紙_Paint;
+            用紙.MouseDown += 用紙_MouseDown;
+            表示域 = new Panel { Dock = DockStyle.Fill, AutoScroll = true };
+            表示域.Controls.Add(用紙);
+            ヘルプナビ = new Label { Dock = DockStyle.Bottom, Visible = false, Text = "右クリック: 位置に枠・試合・単語・コメント・罫線・画像を挿入、削除、コピー　表示メニュー: 描く項目を切り替える" };
+            Controls.Add(表示域);
+            Controls.Add(ヘルプナビ);
+            Controls.Add(メニュー);
+            MainMenuStrip = メニュー;
+            ClientSize = new Size(840, 700);
+            Text = "トーナメント表";
+        }
+
         public virtual ToolStripMenuItem 所属に括弧をつける
         {
             get
