@@ -22,6 +22,7 @@ namespace TnmtPro.exe
         public Point 位置;
         public 枠 控え;
         public Bitmap 複写した絵;
+        private Font 小字;
         public List<(Point 位置, string 文字)> 単語一覧 = new List<(Point, string)>();
         public List<(Point 位置, string 文字)> コメント一覧 = new List<(Point, string)>();
         public List<罫線> 罫線一覧 = new List<罫線>();
@@ -31,6 +32,7 @@ namespace TnmtPro.exe
         public Form1()
         {
             InitializeComponent();
+            小字 = new Font(Font.FontFamily, 7);
         }
 
         public void 読込(string ファイル)
@@ -137,7 +139,6 @@ namespace TnmtPro.exe
         {
             g.Clear(Color.White);
             Font 字 = Font;
-            Font 小字 = new Font(Font.FontFamily, 7);
             int 頁数 = ページ数();
             for (int p = 0; p < 頁数; p++)
             {
