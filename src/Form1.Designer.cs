@@ -57,7 +57,7 @@ namespace TnmtPro.exe
             _横線挿入,
             _罫線挿入,
             _コメント貼付,
-            _背景削除2,
+            _背景削除,
             __ベストを送る_1,
             __ベストを送る_2,
             __ベストを送る_4,
@@ -119,7 +119,7 @@ namespace TnmtPro.exe
             横線挿入 = new ToolStripMenuItem("横線挿入");
             罫線挿入 = new ToolStripMenuItem("罫線挿入");
             コメント貼付 = new ToolStripMenuItem("コメント貼付");
-            背景削除2 = new ToolStripMenuItem("背景削除");
+            背景削除 = new ToolStripMenuItem("背景削除");
             _ベストを送る_1 = new ToolStripMenuItem("ベスト1");
             _ベストを送る_2 = new ToolStripMenuItem("ベスト2");
             _ベストを送る_4 = new ToolStripMenuItem("ベスト4");
@@ -152,7 +152,7 @@ namespace TnmtPro.exe
             メニュー = new MenuStrip();
             メニュー.Items.Add(表示);
             右クリックメニュー = new ContextMenuStrip();
-            右クリックメニュー.Items.AddRange(new ToolStripItem[] { 線種プロパティ, 優勝者表示, 罫線削除, 枠挿入, 決勝戦挿入, 決定戦挿入, 枠削除, 単語挿入, コメント挿入, 現在時刻挿入, 枠切取, 枠貼付, 枠コピー, 枠サイズ, 枠タイプ, 画像をクリップボードへ, 画像の挿入, 図貼付, 罫線挿入, コメント貼付, 背景削除2, ベストを送る });
+            右クリックメニュー.Items.AddRange(new ToolStripItem[] { 線種プロパティ, 優勝者表示, 罫線削除, 枠挿入, 決勝戦挿入, 決定戦挿入, 枠削除, 単語挿入, コメント挿入, 現在時刻挿入, 枠切取, 枠貼付, 枠コピー, 枠サイズ, 枠タイプ, 画像をクリップボードへ, 画像の挿入, 図貼付, 罫線挿入, コメント貼付, 背景削除, ベストを送る });
             用紙 = new PictureBox { BackColor = Color.White, ContextMenuStrip = 右クリックメニュー };
             用紙.Paint += 用紙_Paint;
             用紙.MouseDown += 用紙_MouseDown;
@@ -1196,26 +1196,26 @@ namespace TnmtPro.exe
             }
         }
 
-        public virtual ToolStripMenuItem 背景削除2
+        public virtual ToolStripMenuItem 背景削除
         {
             get
             {
-                return _背景削除2;
+                return _背景削除;
             }
 
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler value2 = 背景削除2_Click;
-                if (_背景削除2 != null)
+                EventHandler value2 = 背景削除_Click;
+                if (_背景削除 != null)
                 {
-                    _背景削除2.Click -= value2;
+                    _背景削除.Click -= value2;
                 }
 
-                _背景削除2 = value;
-                if (_背景削除2 != null)
+                _背景削除 = value;
+                if (_背景削除 != null)
                 {
-                    _背景削除2.Click += value2;
+                    _背景削除.Click += value2;
                 }
             }
         }

@@ -489,7 +489,7 @@ namespace TnmtPro.exe
             }
         }
 
-        private void 背景削除2_Click(object sender, EventArgs e)
+        private void 背景削除_Click(object sender, EventArgs e)
         {
             foreach (var 画像 in 画像一覧.Where(画像 => new Rectangle(画像.位置, 画像.画像.Size).Contains(位置)))
             {

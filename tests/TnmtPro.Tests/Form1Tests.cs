@@ -304,7 +304,7 @@ public class Form1Tests
         画像.Save(ファイル);
         押す(f, f.画像の挿入, 500, ファイル);
         Assert.Equal(new Point(300, 500), f.画像一覧.Single().位置);
-        押す(f, f.背景削除2, 510);
+        押す(f, f.背景削除, 510);
         Assert.Equal(0, f.画像一覧[0].画像.GetPixel(0, 0).A);
         Assert.Equal(Color.Blue.ToArgb(), f.画像一覧[0].画像.GetPixel(10, 10).ToArgb());
     }
