@@ -7,7 +7,7 @@ using System.Windows.Forms;
 
 namespace TnmtPro.exe
 {
-    public partial class Form1 : System.Windows.Forms.Form
+    public partial class Form1 : Form
     {
         private ToolStripMenuItem
             _所属に括弧をつける,
