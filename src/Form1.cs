@@ -392,7 +392,7 @@ namespace TnmtPro.exe
             if (入力 != "")
             {
                 対戦一覧.Add((位置, 見出し, Strings.Split(入力 + ",", ",")));
-                更新();
+                用紙.Invalidate();
             }
         }
 
@@ -401,7 +401,7 @@ namespace TnmtPro.exe
             if (!string.IsNullOrEmpty(文字))
             {
                 一覧.Add((位置, 文字));
-                更新();
+                用紙.Invalidate();
             }
         }
 
@@ -428,7 +428,7 @@ namespace TnmtPro.exe
         private void 罫線を入れる(Size 長さ)
         {
             罫線一覧.Add(new 罫線 { 範囲 = new Rectangle(位置, 長さ) });
-            更新();
+            用紙.Invalidate();
         }
 
         private void 縦線挿入_Click(object sender, EventArgs e)
@@ -450,7 +450,7 @@ namespace TnmtPro.exe
         private void 罫線削除_Click(object sender, EventArgs e)
         {
             罫線一覧.Remove(位置の罫線());
-            更新();
+            用紙.Invalidate();
         }
 
         private void 線種プロパティ_Click(object sender, EventArgs e)
@@ -459,14 +459,14 @@ namespace TnmtPro.exe
             if (線 != null && int.TryParse(Interaction.InputBox("0 実線 / 1 破線 / 2 点線 / 3 一点鎖線 / 4 二点鎖線", "線種プロパティ", Conversions.ToString((int)線.線種)), out int 線種) && 線種 >= 0 && 線種 <= 4)
             {
                 線.線種 = (DashStyle)線種;
-                更新();
+                用紙.Invalidate();
             }
         }
 
         private void 画像を入れる(Image 画像)
         {
             画像一覧.Add((位置, new Bitmap(画像)));
-            更新();
+            用紙.Invalidate();
         }
 
         private void 画像の挿入_Click(object sender, EventArgs e)
@@ -496,7 +496,7 @@ namespace TnmtPro.exe
                 画像.画像.MakeTransparent(画像.画像.GetPixel(0, 0));
             }
 
-            更新();
+            用紙.Invalidate();
         }
 
         // 範囲の絵を用紙と同じ描画で Bitmap に描き、クリップボードへ置く
