@@ -475,7 +475,10 @@ namespace TnmtPro.exe
             {
                 if (選択.ShowDialog() == DialogResult.OK)
                 {
-                    画像を入れる(Image.FromFile(選択.FileName));
+                    using (Image 画像 = Image.FromFile(選択.FileName))
+                    {
+                        画像を入れる(画像);
+                    }
                 }
             }
         }
