@@ -23,6 +23,7 @@ namespace TnmtPro.exe
         public 枠 控え;
         public Bitmap 複写した絵;
         private Font 小字;
+        private const int 頁幅 = 794, 頁高 = 1123;
         public List<(Point 位置, string 文字)> 単語一覧 = new List<(Point, string)>();
         public List<(Point 位置, string 文字)> コメント一覧 = new List<(Point, string)>();
         public List<罫線> 罫線一覧 = new List<罫線>();
@@ -94,7 +95,7 @@ namespace TnmtPro.exe
                 一回戦 = false;
             }
 
-            用紙.Size = new Size(794, 1123 * ページ数());
+            用紙.Size = new Size(頁幅, 頁高 * ページ数());
             用紙.Invalidate();
         }
 
@@ -122,7 +123,7 @@ namespace TnmtPro.exe
 
         private int ページ数()
         {
-            return (80 + 枠一覧.Count * 枠の大きさ - 1) / 1123 + 1;
+            return (80 + 枠一覧.Count * 枠の大きさ - 1) / 頁高 + 1;
         }
 
         private void 用紙_Paint(object sender, PaintEventArgs e)
@@ -144,13 +145,13 @@ namespace TnmtPro.exe
             {
                 if (ページ表示.Checked)
                 {
-                    g.DrawRectangle(Pens.Gray, 0, p * 1123, 793, 1122);
-                    g.DrawString((p + 1) + " / " + 頁数, 字, Brushes.Gray, 380, p * 1123 + 1100);
+                    g.DrawRectangle(Pens.Gray, 0, p * 頁高, 頁幅 - 1, 頁高 - 1);
+                    g.DrawString((p + 1) + " / " + 頁数, 字, Brushes.Gray, 380, p * 頁高 + 1100);
                 }
 
                 if (余白枠を表示.Checked)
                 {
-                    g.DrawRectangle(Pens.LightGray, 38, p * 1123 + 38, 794 - 76, 1123 - 76);
+                    g.DrawRectangle(Pens.LightGray, 38, p * 頁高 + 38, 頁幅 - 76, 頁高 - 76);
                 }
             }
 
@@ -522,7 +523,7 @@ namespace TnmtPro.exe
 
         private void ページごとコピー_Click(object sender, EventArgs e)
         {
-            画像複写(new Rectangle(0, 位置.Y / 1123 * 1123, 794, 1123));
+            画像複写(new Rectangle(0, 位置.Y / 頁高 * 頁高, 頁幅, 頁高));
         }
     }
 }
