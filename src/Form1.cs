@@ -335,8 +335,7 @@ namespace TnmtPro.exe
         private void 枠切取_Click(object sender, EventArgs e)
         {
             控え = 位置の枠() ?? 控え;
-            枠一覧.Remove(位置の枠());
-            更新();
+            枠削除_Click(sender, e);
         }
 
         private void 枠貼付_Click(object sender, EventArgs e)
