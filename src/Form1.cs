@@ -69,7 +69,7 @@ namespace TnmtPro.exe
         public void 更新()
         {
             試合一覧 = new List<節>();
-            残り = 枠一覧.Select((w, i) => new 節 { 枠 = w, 勝者 = w, X = 260, Y = 40 + i * 枠の大きさ + 枠の大きさ / 2 }).ToList();
+            残り = 枠一覧.Select((w, i) => new 節 { 枠 = w, 勝者 = w, X = 260, Y = 枠の中央(i) }).ToList();
             bool 一回戦 = true;
             while (残り.Count > 送る)
             {
@@ -126,6 +126,12 @@ namespace TnmtPro.exe
             return (80 + 枠一覧.Count * 枠の大きさ - 1) / 頁高 + 1;
         }
 
+        // i 番目の枠の行の中央の Y
+        private int 枠の中央(int i)
+        {
+            return 40 + i * 枠の大きさ + 枠の大きさ / 2;
+        }
+
         private void 用紙_Paint(object sender, PaintEventArgs e)
         {
             描画(e.Graphics);
@@ -163,7 +169,7 @@ namespace TnmtPro.exe
             for (int i = 0; i < 枠一覧.Count; i++)
             {
                 枠 w = 枠一覧[i];
-                int y = 40 + i * 枠の大きさ + 枠の大きさ / 2 - 7;
+                int y = 枠の中央(i) - 7;
                 string 文字 = w.名前 + " " + (所属に括弧をつける.Checked ? "（" + w.所属 + "）" : w.所属);
                 g.DrawString(文字, 字, Brushes.Black, 40, y);
                 if (キ表示.Checked && w.棄権)
